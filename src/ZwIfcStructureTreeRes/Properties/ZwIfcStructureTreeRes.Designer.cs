@@ -17,8 +17,7 @@ namespace ZwIfcStructureTreeRes.Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("ZwIfcStructureTreeRes.Properties.ZwIfcStructureTreeRes", typeof(ZwIfcStructureTreeRes).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("ZwIfcStructureTreeRes.Properties.ZwIfcStructureTreeRes", typeof(ZwIfcStructureTreeRes).Assembly);
                 }
                 return resourceMan;
             }
